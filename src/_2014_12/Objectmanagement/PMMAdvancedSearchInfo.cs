@@ -1,0 +1,103 @@
+using System.Collections;
+
+namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    [XmlRoot(Namespace = "http://teamcenter.com/Schemas/Internal/CadBomAlignment/2014-12/ObjectManagement", IsNullable = false)]
+    public class PMMAdvancedSearchInfo
+    {
+
+        private PMMSpatialSearchCriteria searchCriteriaField;
+
+        private PMMReferenceStates pmmResultsField;
+
+        private CadStructureState[] cadResultsField;
+
+        [System.Xml.Serialization.XmlElementAttribute("searchCriteria")]
+        public PMMSpatialSearchCriteria SearchCriteria
+        {
+            get
+            {
+                return this.searchCriteriaField;
+            }
+            set
+            {
+                this.searchCriteriaField = value;
+            }
+        }
+
+        public PMMSpatialSearchCriteria getSearchCriteria()
+        {
+            return searchCriteriaField;
+        }
+
+        public void setSearchCriteria(PMMSpatialSearchCriteria val)
+        {
+            searchCriteriaField = val;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("pmmResults")]
+        public PMMReferenceStates PmmResults
+        {
+            get
+            {
+                return this.pmmResultsField;
+            }
+            set
+            {
+                this.pmmResultsField = value;
+            }
+        }
+
+        public PMMReferenceStates getPmmResults()
+        {
+            return pmmResultsField;
+        }
+
+        public void setPmmResults(PMMReferenceStates val)
+        {
+            pmmResultsField = val;
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("cadResults")]
+        public CadStructureState[] CadResults
+        {
+            get
+            {
+                return this.cadResultsField;
+            }
+            set
+            {
+                this.cadResultsField = value;
+            }
+        }
+
+        public ArrayList getCadResults()
+        {
+            ArrayList tmp;
+
+            if (cadResultsField == null)
+            {
+                tmp = new ArrayList();
+            }
+            else
+            {
+                tmp = new ArrayList(cadResultsField);
+            }
+
+            return tmp;
+        }
+
+        public void setCadResults(ArrayList val)
+        {
+            cadResultsField = new CadStructureState[val.Count];
+            val.CopyTo(cadResultsField);
+        }
+    }
+}
