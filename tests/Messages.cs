@@ -1,5 +1,6 @@
 using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Teamcenter.Schemas.Soa._2006_03.Base;
@@ -40,5 +41,10 @@ static class Messages
     public static string Uid(XElement element)
     {
         return (string)element.Attribute("uid");
+    }
+
+    public static string[] Uids(ArrayList objects)
+    {
+        return objects.Cast<ModelObject>().Select(o => o.Uid).ToArray();
     }
 }

@@ -1,17 +1,11 @@
 using System.Linq;
 using System.Xml.Linq;
 using Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement;
-using Teamcenter.Schemas.Soa._2006_03.Base;
 using Xunit;
 using static Messages;
 
 public class ObjectManagementTests
 {
-    static string[] Uids(System.Collections.ArrayList objects)
-    {
-        return objects.Cast<ModelObject>().Select(o => o.Uid).ToArray();
-    }
-
     [Fact]
     public void AddToLayout()
     {

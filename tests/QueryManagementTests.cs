@@ -2,7 +2,6 @@ using System.Linq;
 using System.Xml.Linq;
 using Teamcenter.Schemas.Internal.Cadbomalignment._2013_05.Querymanagement;
 using Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Querymanagement;
-using Teamcenter.Schemas.Soa._2006_03.Base;
 using Xunit;
 using static Messages;
 
@@ -107,6 +106,6 @@ public class QueryManagementTests
         Assert.NotNull(response.getServiceData());
         PMMProxyObjectInfo output = (PMMProxyObjectInfo)Assert.Single(response.getOutput());
         Assert.Equal("c1", output.getClientId());
-        Assert.Equal(new[] { "px1", "px2" }, output.getProxies().Cast<ModelObject>().Select(p => p.Uid));
+        Assert.Equal(new[] { "px1", "px2" }, Uids(output.getProxies()));
     }
 }
