@@ -36,18 +36,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public ArrayList getAddSelectionToLayoutMap()
         {
-            ArrayList tmp;
-
             if (addSelectionToLayoutMapField == null)
             {
-                tmp = new ArrayList();
+                return new ArrayList();
             }
             else
             {
-                tmp = new ArrayList(addSelectionToLayoutMapField);
+                return new ArrayList(addSelectionToLayoutMapField);
             }
-
-            return tmp;
         }
 
         public void setAddSelectionToLayoutMap(ArrayList val)

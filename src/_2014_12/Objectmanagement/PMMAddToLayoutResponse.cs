@@ -35,18 +35,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public ArrayList getAddToLayoutMap()
         {
-            ArrayList tmp;
-
             if (addToLayoutMapField == null)
             {
-                tmp = new ArrayList();
+                return new ArrayList();
             }
             else
             {
-                tmp = new ArrayList(addToLayoutMapField);
+                return new ArrayList(addToLayoutMapField);
             }
-
-            return tmp;
         }
 
         public void setAddToLayoutMap(ArrayList val)

@@ -55,18 +55,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public System.Collections.ArrayList getSelectedObjects()
         {
-            System.Collections.ArrayList tmp;
-
             if (selectedObjectsField == null)
             {
-                tmp = new System.Collections.ArrayList();
+                return new System.Collections.ArrayList();
             }
             else
             {
-                tmp = new System.Collections.ArrayList(selectedObjectsField);
+                return new System.Collections.ArrayList(selectedObjectsField);
             }
-
-            return tmp;
         }
 
         public void setSelectedObjects(System.Collections.ArrayList val)
@@ -90,18 +86,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public System.Collections.ArrayList getUnSelectedObjects()
         {
-            System.Collections.ArrayList tmp;
-
             if (unSelectedObjectsField == null)
             {
-                tmp = new System.Collections.ArrayList();
+                return new System.Collections.ArrayList();
             }
             else
             {
-                tmp = new System.Collections.ArrayList(unSelectedObjectsField);
+                return new System.Collections.ArrayList(unSelectedObjectsField);
             }
-
-            return tmp;
         }
 
         public void setUnSelectedObjects(System.Collections.ArrayList val)

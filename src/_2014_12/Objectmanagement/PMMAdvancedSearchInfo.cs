@@ -80,18 +80,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public ArrayList getCadResults()
         {
-            ArrayList tmp;
-
             if (cadResultsField == null)
             {
-                tmp = new ArrayList();
+                return new ArrayList();
             }
             else
             {
-                tmp = new ArrayList(cadResultsField);
+                return new ArrayList(cadResultsField);
             }
-
-            return tmp;
         }
 
         public void setCadResults(ArrayList val)

@@ -35,18 +35,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public ArrayList getQueryInfos()
         {
-            ArrayList tmp;
-
             if (queryInfosField == null)
             {
-                tmp = new ArrayList();
+                return new ArrayList();
             }
             else
             {
-                tmp = new ArrayList(queryInfosField);
+                return new ArrayList(queryInfosField);
             }
-
-            return tmp;
         }
 
         public void setQueryInfos(ArrayList val)
@@ -93,18 +89,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public ArrayList getCadResults()
         {
-            ArrayList tmp;
-
             if (cadResultsField == null)
             {
-                tmp = new ArrayList();
+                return new ArrayList();
             }
             else
             {
-                tmp = new ArrayList(cadResultsField);
+                return new ArrayList(cadResultsField);
             }
-
-            return tmp;
         }
 
         public void setCadResults(ArrayList val)

@@ -56,18 +56,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public ArrayList getObjects()
         {
-            ArrayList tmp;
-
             if (objectsField == null)
             {
-                tmp = new ArrayList();
+                return new ArrayList();
             }
             else
             {
-                tmp = new ArrayList(objectsField);
+                return new ArrayList(objectsField);
             }
-
-            return tmp;
         }
 
         public void setObjects(ArrayList val)

@@ -33,18 +33,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public ArrayList getSelectedObjects()
         {
-            ArrayList tmp;
-
             if (selectedObjectsField == null)
             {
-                tmp = new ArrayList();
+                return new ArrayList();
             }
             else
             {
-                tmp = new ArrayList(selectedObjectsField);
+                return new ArrayList(selectedObjectsField);
             }
-
-            return tmp;
         }
 
         public void setSelectedObjects(ArrayList val)
@@ -68,18 +64,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public ArrayList getUnselectedObjects()
         {
-            ArrayList tmp;
-
             if (unselectedObjectsField == null)
             {
-                tmp = new ArrayList();
+                return new ArrayList();
             }
             else
             {
-                tmp = new ArrayList(unselectedObjectsField);
+                return new ArrayList(unselectedObjectsField);
             }
-
-            return tmp;
         }
 
         public void setUnselectedObjects(ArrayList val)

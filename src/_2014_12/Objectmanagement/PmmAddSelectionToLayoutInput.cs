@@ -31,18 +31,14 @@ namespace Teamcenter.Schemas.Internal.Cadbomalignment._2014_12.Objectmanagement
 
         public ArrayList getInputs()
         {
-            ArrayList tmp;
-
             if (inputsField == null)
             {
-                tmp = new ArrayList();
+                return new ArrayList();
             }
             else
             {
-                tmp = new ArrayList(inputsField);
+                return new ArrayList(inputsField);
             }
-
-            return tmp;
         }
 
         public void setInputs(ArrayList val)
